@@ -1,0 +1,32 @@
+namespace LisdexiaJuego
+{
+    public partial class Juego2Instruccion1 : Form
+    {
+        public Juego2Instruccion1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Opens the instructions for level 1. This form is hidden, not closed, so it stays alive.
+        /// </summary>
+        private void btnSiguientePreInstruccion_Click(object sender, EventArgs e)
+        {
+            Juego2Nivel1Instruccion Juego2Nivel1Instruccion = new Juego2Nivel1Instruccion();
+            Juego2Nivel1Instruccion.WindowState = FormWindowState.Maximized;
+            Juego2Nivel1Instruccion.Show();
+            this.Hide();
+        }
+        /// <summary>
+        /// The menu is owned by this form, which is hidden rather than closed so the menu stays
+        /// open.
+        /// </summary>
+        private void menu_Click(object sender, EventArgs e)
+        {
+            Menu menu = new Menu();
+            menu.WindowState = FormWindowState.Maximized;
+            menu.Show(this);
+            this.Hide();
+        }
+    }
+}

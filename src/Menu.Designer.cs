@@ -1,0 +1,149 @@
+namespace LisdexiaJuego
+{
+    partial class Menu
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Menu));
+            btnMundo1 = new System.Windows.Forms.Button();
+            btnMundo3 = new System.Windows.Forms.Button();
+            btnMundo5 = new System.Windows.Forms.Button();
+            btnMundo2 = new System.Windows.Forms.Button();
+            btnMundo4 = new System.Windows.Forms.Button();
+            pictureBox1 = new System.Windows.Forms.PictureBox();
+            button1 = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
+            SuspendLayout();
+            // 
+            // btnMundo1
+            // 
+            btnMundo1.BackColor = System.Drawing.Color.Transparent;
+            btnMundo1.BackgroundImage = Properties.Resources.libro1;
+            btnMundo1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            btnMundo1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            btnMundo1.Location = new System.Drawing.Point(222, 276);
+            btnMundo1.Name = "btnMundo1";
+            btnMundo1.Size = new System.Drawing.Size(400, 311);
+            btnMundo1.TabIndex = 0;
+            btnMundo1.UseVisualStyleBackColor = false;
+            btnMundo1.Click += btnMundo1_Click;
+            // 
+            // btnMundo3
+            // 
+            btnMundo3.BackColor = System.Drawing.Color.Transparent;
+            btnMundo3.BackgroundImage = Properties.Resources.libro3;
+            btnMundo3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            btnMundo3.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            btnMundo3.Location = new System.Drawing.Point(789, 276);
+            btnMundo3.Name = "btnMundo3";
+            btnMundo3.Size = new System.Drawing.Size(400, 322);
+            btnMundo3.TabIndex = 1;
+            btnMundo3.UseVisualStyleBackColor = false;
+            btnMundo3.Click += btnMundo3_Click;
+            // 
+            // btnMundo5
+            // 
+            btnMundo5.BackColor = System.Drawing.Color.Transparent;
+            btnMundo5.BackgroundImage = Properties.Resources.libro5;
+            btnMundo5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            btnMundo5.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            btnMundo5.Location = new System.Drawing.Point(1349, 282);
+            btnMundo5.Name = "btnMundo5";
+            btnMundo5.Size = new System.Drawing.Size(400, 316);
+            btnMundo5.TabIndex = 2;
+            btnMundo5.UseVisualStyleBackColor = false;
+            btnMundo5.Click += btnMundo5_Click;
+            // 
+            // btnMundo2
+            // 
+            btnMundo2.BackColor = System.Drawing.Color.Transparent;
+            btnMundo2.BackgroundImage = Properties.Resources.libro2;
+            btnMundo2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            btnMundo2.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            btnMundo2.Location = new System.Drawing.Point(459, 671);
+            btnMundo2.Name = "btnMundo2";
+            btnMundo2.Size = new System.Drawing.Size(400, 316);
+            btnMundo2.TabIndex = 3;
+            btnMundo2.UseVisualStyleBackColor = false;
+            btnMundo2.Click += btnMundo2_Click;
+            // 
+            // btnMundo4
+            // 
+            btnMundo4.BackColor = System.Drawing.Color.Transparent;
+            btnMundo4.BackgroundImage = Properties.Resources.libro4;
+            btnMundo4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            btnMundo4.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            btnMundo4.Location = new System.Drawing.Point(1099, 676);
+            btnMundo4.Name = "btnMundo4";
+            btnMundo4.Size = new System.Drawing.Size(400, 311);
+            btnMundo4.TabIndex = 4;
+            btnMundo4.UseVisualStyleBackColor = false;
+            btnMundo4.Click += btnMundo4_Click;
+            // 
+            // pictureBox1
+            // 
+            pictureBox1.BackColor = System.Drawing.Color.Transparent;
+            pictureBox1.BackgroundImage = Properties.Resources._446_sin_título_20250622102247;
+            pictureBox1.Location = new System.Drawing.Point(12, 0);
+            pictureBox1.Name = "pictureBox1";
+            pictureBox1.Size = new System.Drawing.Size(1413, 238);
+            pictureBox1.TabIndex = 5;
+            pictureBox1.TabStop = false;
+            // 
+            // button1
+            // 
+            button1.BackColor = System.Drawing.Color.Transparent;
+            button1.BackgroundImage = Properties.Resources.btnIdiPro;
+            button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            button1.Font = new System.Drawing.Font("OpenDyslexicAlta", 16.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            button1.Location = new System.Drawing.Point(1767, 37);
+            button1.Name = "button1";
+            button1.Size = new System.Drawing.Size(120, 61);
+            button1.TabIndex = 20;
+            button1.Text = "Inicio";
+            button1.UseVisualStyleBackColor = false;
+            button1.Click += button1_Click;
+            // 
+            // Menu
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            BackgroundImage = (System.Drawing.Image)resources.GetObject("$this.BackgroundImage");
+            BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            ClientSize = new System.Drawing.Size(1924, 1055);
+            Controls.Add(button1);
+            Controls.Add(pictureBox1);
+            Controls.Add(btnMundo4);
+            Controls.Add(btnMundo2);
+            Controls.Add(btnMundo5);
+            Controls.Add(btnMundo3);
+            Controls.Add(btnMundo1);
+            DoubleBuffered = true;
+            Name = "Menu";
+            Text = "Menu";
+            Load += Menu_Load;
+            ((System.ComponentModel.ISupportInitialize)pictureBox1).EndInit();
+            ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Button btnMundo1;
+        private System.Windows.Forms.Button btnMundo3;
+        private System.Windows.Forms.Button btnMundo5;
+        private System.Windows.Forms.Button btnMundo2;
+        private System.Windows.Forms.Button btnMundo4;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Button button1;
+    }
+}
