@@ -145,6 +145,7 @@ namespace LisdexiaJuego
             this.menu.Name = "menu";
             this.menu.Size = new System.Drawing.Size(120, 61);
             this.menu.TabIndex = 20;
+            this.menu.TabStop = false;
             this.menu.Text = "Menu";
             this.menu.UseVisualStyleBackColor = false;
             this.menu.Click += new System.EventHandler(this.menu_Click);

@@ -361,6 +361,7 @@ namespace LisdexiaJuego
             menu.Name = "menu";
             menu.Size = new Size(120, 61);
             menu.TabIndex = 26;
+            menu.TabStop = false;
             menu.Text = "Menu";
             menu.UseVisualStyleBackColor = false;
             menu.Click += menu_Click;

@@ -384,6 +384,7 @@ namespace LisdexiaJuego
             menu.Name = "menu";
             menu.Size = new Size(120, 61);
             menu.TabIndex = 32;
+            menu.TabStop = false;
             menu.Text = "Menu";
             menu.UseVisualStyleBackColor = false;
             menu.Click += menu_Click;
