@@ -48,6 +48,7 @@ namespace LisdexiaJuego
             menu.TabIndex = 20;
             menu.Text = "Menu";
             menu.UseVisualStyleBackColor = false;
+            menu.Click += menu_Click;
             // 
             // leyendaJuego3Nivel1
             // 

@@ -22,6 +22,14 @@ namespace LisdexiaJuego
             nivel.Show();
             this.Close();
         }
+
+        private void menu_Click(object sender, EventArgs e)
+        {
+            Menu menu = new Menu();
+            menu.WindowState = FormWindowState.Maximized;
+            menu.Show(this);
+            this.Hide();
+        }
     }
 
     public partial class leyendaJuego3Nivel2 : Form
@@ -38,6 +46,14 @@ namespace LisdexiaJuego
             salir.Show();
             this.Close();
         } 
+
+        private void menu_Click(object sender, EventArgs e)
+        {
+            Menu menu = new Menu();
+            menu.WindowState = FormWindowState.Maximized;
+            menu.Show(this);
+            this.Hide();
+        }
     }
 
     public partial class leyendaJuego3Nivel3 : Form
@@ -53,6 +69,14 @@ namespace LisdexiaJuego
             salir.WindowState = FormWindowState.Maximized;
             salir.Show();
             this.Close();
+        }
+
+        private void menu_Click(object sender, EventArgs e)
+        {
+            Menu menu = new Menu();
+            menu.WindowState = FormWindowState.Maximized;
+            menu.Show(this);
+            this.Hide();
         }
     }
 }

@@ -48,6 +48,7 @@ namespace LisdexiaJuego
             menu.TabIndex = 21;
             menu.Text = "Menu";
             menu.UseVisualStyleBackColor = false;
+            menu.Click += menu_Click;
             // 
             // leyendaJuego3Nivel2
             // 
