@@ -71,6 +71,13 @@ namespace LisdexiaJuego.Tests
                 .Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Sends real key presses (xdotool names) to the form through the X server.</summary>
+        protected static void Teclear(Form form, string teclas)
+        {
+            Process.Start("xdotool", $"key --window {form.Handle} {teclas}").WaitForExit();
+            Procesar(300);
+        }
+
         /// <summary>Runs the action and closes each message box it opens; returns their captions.</summary>
         protected static List<string> CerrandoMensajes(Action accion)
         {
