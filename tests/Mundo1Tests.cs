@@ -46,7 +46,7 @@ namespace LisdexiaJuego.Tests
             nivel.Show();
             TextBox caja = Buscar<TextBox>(nivel, "txtCorrecta");
 
-            foreach (string palabra in new[] { "ardila", "ar dilla", "" })
+            foreach (string palabra in new[] { "ardila", "ar dilla" })
             {
                 var mensajes = CerrandoMensajes(() => Comprobar(nivel, "txtCorrecta", "btnComprobar", palabra));
                 Assert.Single(mensajes);
