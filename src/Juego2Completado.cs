@@ -12,7 +12,7 @@ namespace LisdexiaJuego
 
         public Juego2Completado()
         {
-
+            InitializeComponent();
         }
 
         // Método de limpieza del designer  

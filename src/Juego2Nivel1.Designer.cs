@@ -89,7 +89,7 @@ namespace LisdexiaJuego
             // 
             this.ptbD.BackColor = System.Drawing.Color.Transparent;
             this.ptbD.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.ptbD.Image = LisdexiaJuego.Properties.Resources.ptbQ;
+            this.ptbD.Image = LisdexiaJuego.Properties.Resources.ptbD;
             this.ptbD.Location = new System.Drawing.Point(1336, 197);
             this.ptbD.Name = "ptbD";
             this.ptbD.Size = new System.Drawing.Size(213, 193);

@@ -38,6 +38,8 @@ namespace LisdexiaJuego
 
         private void TiempoJuego_Tick(object sender, EventArgs e)
         {
+            // A minimized window has no client area to place the letters in, so the game waits.
+            if (WindowState == FormWindowState.Minimized) return;
             labGalletas.Text = "BURBUJAS: " + puntos.ToString();
 
             foreach (Control x in Controls)
@@ -45,6 +47,14 @@ namespace LisdexiaJuego
                 if (x is PictureBox)
                 {
                     x.Top += velocidad;
+                    // Only a letter that falls past the bottom edge on this tick escaped; a clicked
+                    // one starts below it and just wraps.
+                    if ((string)x.Tag == "ptbC" && x.Top > this.ClientSize.Height && x.Top - velocidad <= this.ClientSize.Height)
+                    {
+                        TiempoJuego.Stop();
+                        labGalletas.Text = labGalletas.Text + "  Perdiste, se te escapó la letra correcta";
+                        perdiste = true;
+                    }
                     if (x.Top > ClientSize.Height)
                     {
                         Rectangle nuevaPos;
@@ -85,12 +95,6 @@ namespace LisdexiaJuego
                         x.Left = nuevaPos.X;
                         x.Top = nuevaPos.Y;
                     }
-                    if (x.Name == "ptbC" && x.Top > this.ClientSize.Height)
-                    {
-                        TiempoJuego.Stop();
-                        labGalletas.Text = labGalletas.Text + "  Perdiste, se te escapó la letra correcta";
-                        perdiste = true;
-                    }
                 }
             }
             if (puntos >= 5 && !perdiste)
@@ -113,9 +117,9 @@ namespace LisdexiaJuego
             {
                 PictureBox letraC;
                 letraC = (PictureBox)sender;
-                // Drops the clicked letter near or below the bottom edge, so a later tick wraps it
-                // back above the top.
-                letraC.Top = rand.Next(1000, 1300);
+                // Drops the clicked letter below the bottom edge, so the next tick wraps it back
+                // above the top.
+                letraC.Top = this.ClientSize.Height + rand.Next(1, 300);
                 letraC.Left = rand.Next(5, 750);
                 puntos++;
             }
@@ -192,8 +196,8 @@ namespace LisdexiaJuego
         {
             Menu menu = new Menu();
             menu.WindowState = FormWindowState.Maximized;
-            menu.Show(this);
-            this.Hide();
+            menu.Show();
+            this.Close();
         }
 
     }

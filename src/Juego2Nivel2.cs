@@ -66,9 +66,9 @@ namespace LisdexiaJuego
             if (!perdiste)
             {
                 var cubo = (PictureBox)sender;
-                // Drops the clicked letter near or below the bottom edge, so the next ticks push
-                // it past ClientSize.Height and it respawns above the view.
-                cubo.Top = rand.Next(1000, 1300);
+                // Drops the clicked letter below the bottom edge, so the next tick respawns it
+                // above the view.
+                cubo.Top = this.ClientSize.Height + rand.Next(1, 300);
                 cubo.Left = rand.Next(5, 750);
                 puntos++;
             }
@@ -143,12 +143,22 @@ namespace LisdexiaJuego
         /// </summary>
         private void TiempoJuego_Tick(object sender, EventArgs e)
         {
+            // A minimized window has no client area to place the letters in, so the game waits.
+            if (WindowState == FormWindowState.Minimized) return;
             labTazas.Text = "BURBUJAS: " + puntos;
             foreach (Control ctrl in Controls)
             {
                 if (ctrl is PictureBox)
                 {
                     ctrl.Top += velocidad;
+                    // Only a letter that falls past the bottom edge on this tick escaped; a clicked
+                    // one starts below it and just wraps.
+                    if ((string)ctrl.Tag == "ptbN" && ctrl.Top > this.ClientSize.Height && ctrl.Top - velocidad <= this.ClientSize.Height)
+                    {
+                        TiempoJuego.Stop();
+                        labTazas.Text += "  Perdiste, se te escapó la letra correcta";
+                        perdiste = true;
+                    }
 
                     if (ctrl.Top > this.ClientSize.Height)
                     {
@@ -192,12 +202,6 @@ namespace LisdexiaJuego
                         ctrl.Left = nuevaPos.X;
                         ctrl.Top = nuevaPos.Y;
                     }
-                    if (ctrl.Name == "ptbN" && ctrl.Top > this.ClientSize.Height)
-                    {
-                        TiempoJuego.Stop();
-                        labTazas.Text += "  Perdiste, se te escapó la letra correcta";
-                        perdiste = true;
-                    }
                 }
             }
             // Stopping the timer here freezes the letters where they are.
@@ -234,8 +238,8 @@ namespace LisdexiaJuego
         {
             Menu menu = new Menu();
             menu.WindowState = FormWindowState.Maximized;
-            menu.Show(this);
-            this.Hide();
+            menu.Show();
+            this.Close();
         }
         protected override void Dispose(bool disposing)
         {

@@ -56,9 +56,9 @@ namespace LisdexiaJuego
             if (!perdiste)
             {
                 PictureBox pb = (PictureBox)sender;
-                // Moves the box to 1000–1299. Once Top passes ClientSize.Height, the tick respawns
-                // it above the top edge.
-                pb.Top = rand.Next(1000, 1300);
+                // Moves the box below the bottom edge, so the next tick respawns it above the top
+                // edge.
+                pb.Top = this.ClientSize.Height + rand.Next(1, 300);
                 pb.Left = rand.Next(5, 750); // nueva posicion x
                 puntos = puntos + 1;
             }
@@ -98,6 +98,9 @@ namespace LisdexiaJuego
         // lógica del juego
         private void TiempoJuego_Tick(object sender, EventArgs e)
         {
+            // A minimized window has no client area to place the letters in, so the game waits.
+            if (WindowState == FormWindowState.Minimized) return;
+
             // Rewritten every tick. The win and loss messages only stay because the timer is
             // stopped right after they are set.
             labLlaves.Text = "BURBUJAS: " + puntos;
@@ -107,6 +110,18 @@ namespace LisdexiaJuego
                 if (c is PictureBox)
                 {
                     c.Top += this.velocidad;
+
+                    // Only a letter that falls past the bottom edge on this tick escaped; a clicked
+                    // one starts below it and just wraps.
+                    if ((string)c.Tag == "ptbP")
+                    {
+                        if (c.Top > this.ClientSize.Height && c.Top - this.velocidad <= this.ClientSize.Height)
+                        {
+                            TiempoJuego.Stop();
+                            labLlaves.Text = labLlaves.Text + " " + " Perdiste, se te escapó la letra correcta";
+                            perdiste = true;
+                        }
+                    }
 
                     // comparar con el tamaño del formulario
                     if (c.Top > this.ClientSize.Height)
@@ -154,15 +169,6 @@ namespace LisdexiaJuego
 
                         c.Left = nuevaPos.X;
                         c.Top = nuevaPos.Y;
-                    }
-                    if (c.Name == "ptbP")
-                    {
-                        if (c.Top > this.ClientSize.Height)
-                        {
-                            TiempoJuego.Stop();
-                            labLlaves.Text = labLlaves.Text + " " + " Perdiste, se te escapó la letra correcta";
-                            perdiste = true;
-                        }
                     }
                 }
             }
@@ -250,10 +256,9 @@ namespace LisdexiaJuego
             Menu nuevo_form = new Menu();
 
             nuevo_form.WindowState = FormWindowState.Maximized;
-            nuevo_form.Show(this);
+            nuevo_form.Show();
 
-            // Hiding keeps this form and its timer running in the background.
-            this.Hide();
+            this.Close();
 
         }
 

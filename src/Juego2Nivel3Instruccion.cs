@@ -25,18 +25,16 @@ namespace LisdexiaJuego
 
             nuevo_form.WindowState = FormWindowState.Maximized;
             nuevo_form.Show();
-            // Hidden rather than closed, so this form stays alive.
-            this.Hide();
+            this.Close();
         }
         private void menu_Click(object sender, EventArgs e)
         {
             Menu nuevo_form = new Menu();
 
             nuevo_form.WindowState = FormWindowState.Maximized;
-            // Show(this) makes the menu owned by this form, which is then hidden.
-            nuevo_form.Show(this);
+            nuevo_form.Show();
 
-            this.Hide();
+            this.Close();
 
         }
 

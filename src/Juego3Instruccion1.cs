@@ -24,8 +24,7 @@ namespace LisdexiaJuego
             // Establece el estado de la ventana al maximizar
             nuevoForm.WindowState = FormWindowState.Maximized;
             nuevoForm.Show();
-            // Closed rather than hidden, unlike after the menu button, so showing this screen
-            // again needs a new instance.
+            // Closed rather than hidden, so showing this screen again needs a new instance.
             this.Close();
 
 
@@ -35,10 +34,9 @@ namespace LisdexiaJuego
             Menu nuevo_form = new Menu();
 
             nuevo_form.WindowState = FormWindowState.Maximized;
-            // Show(this) makes the menu owned by this form. Hiding keeps this form alive.
-            nuevo_form.Show(this);
+            nuevo_form.Show();
 
-            this.Hide();
+            this.Close();
 
         }
 

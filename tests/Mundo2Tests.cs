@@ -44,7 +44,7 @@ namespace LisdexiaJuego.Tests
         [InlineData(typeof(Juego2Nivel1), "ptbP", "ptbB", "labGalletas")]
         [InlineData(typeof(Juego2Nivel2), "ptN", "ptbU", "labTazas")]
         [InlineData(typeof(Juego2Nivel3), "ptbC", "btbE", "labLlaves")]
-        public void Nivel_LetraIncorrectaPierdeYEnterReinicia(Type tipo, string correcta, string incorrecta, string marcador)
+        public void Nivel_LetraIncorrectaOEscapadaPierdeYEnterReinicia(Type tipo, string correcta, string incorrecta, string marcador)
         {
             Form nivel = (Form)Activator.CreateInstance(tipo);
             nivel.Show();
@@ -63,7 +63,8 @@ namespace LisdexiaJuego.Tests
 
             Teclear(nivel, "Return");
 
-            Assert.Equal("BURBUJAS: 0", puntos.Text);
+            // Restarted at zero; left unclicked, the right letter falls past the bottom and loses.
+            Esperar(() => puntos.Text == "BURBUJAS: 0  Perdiste, se te escapó la letra correcta");
             Assert.True(nivel.Visible);
             Assert.Empty(Application.OpenForms.OfType<Menu>());
         }
