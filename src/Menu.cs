@@ -1,7 +1,5 @@
-using LisdexiaJuego.Properties;
 using System;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 
 namespace LisdexiaJuego
 {

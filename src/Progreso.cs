@@ -1,5 +1,4 @@
 using MySql.Data.MySqlClient;
-using MySqlX.XDevAPI.Common;
 
 namespace LisdexiaJuego
 {
