@@ -22,7 +22,7 @@ namespace LisdexiaJuego
             btnMundo2 = new System.Windows.Forms.Button();
             btnMundo4 = new System.Windows.Forms.Button();
             pictureBox1 = new System.Windows.Forms.PictureBox();
-            button1 = new System.Windows.Forms.Button();
+            btnInicio = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
             SuspendLayout();
             // 
@@ -101,20 +101,20 @@ namespace LisdexiaJuego
             pictureBox1.TabIndex = 5;
             pictureBox1.TabStop = false;
             // 
-            // button1
+            // btnInicio
             // 
-            button1.BackColor = System.Drawing.Color.Transparent;
-            button1.BackgroundImage = Properties.Resources.btnIdiPro;
-            button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            button1.Font = new System.Drawing.Font("OpenDyslexicAlta", 16.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            button1.Location = new System.Drawing.Point(1767, 37);
-            button1.Name = "button1";
-            button1.Size = new System.Drawing.Size(120, 61);
-            button1.TabIndex = 20;
-            button1.Text = "Inicio";
-            button1.UseVisualStyleBackColor = false;
-            button1.Click += button1_Click;
+            btnInicio.BackColor = System.Drawing.Color.Transparent;
+            btnInicio.BackgroundImage = Properties.Resources.btnIdiPro;
+            btnInicio.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            btnInicio.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            btnInicio.Font = new System.Drawing.Font("OpenDyslexicAlta", 16.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            btnInicio.Location = new System.Drawing.Point(1767, 37);
+            btnInicio.Name = "btnInicio";
+            btnInicio.Size = new System.Drawing.Size(120, 61);
+            btnInicio.TabIndex = 20;
+            btnInicio.Text = "Inicio";
+            btnInicio.UseVisualStyleBackColor = false;
+            btnInicio.Click += btnInicio_Click;
             // 
             // Menu
             // 
@@ -123,7 +123,7 @@ namespace LisdexiaJuego
             BackgroundImage = (System.Drawing.Image)resources.GetObject("$this.BackgroundImage");
             BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             ClientSize = new System.Drawing.Size(1924, 1055);
-            Controls.Add(button1);
+            Controls.Add(btnInicio);
             Controls.Add(pictureBox1);
             Controls.Add(btnMundo4);
             Controls.Add(btnMundo2);
@@ -144,6 +144,6 @@ namespace LisdexiaJuego
         private System.Windows.Forms.Button btnMundo2;
         private System.Windows.Forms.Button btnMundo4;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnInicio;
     }
 }

@@ -11,12 +11,12 @@ namespace LisdexiaJuego
             // Must follow InitializeComponent, which creates the world buttons; called earlier
             // they would still be null. Progress is read only here, so an open Menu keeps its
             // locks until a new one is built.
-            CargarProceso();
+            CargarProgreso();
         }
         /// <summary>
         /// Each world unlocks on the previous world's completion flag; world 1 is always available.
         /// </summary>
-        private void CargarProceso()
+        private void CargarProgreso()
         {
             btnMundo1.Enabled = true;
             btnMundo2.Enabled = Progreso.Mundo1Completado;
@@ -71,7 +71,7 @@ namespace LisdexiaJuego
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnInicio_Click(object sender, EventArgs e)
         {
             Inicio salir = new Inicio();
             salir.WindowState = FormWindowState.Maximized;

@@ -61,7 +61,7 @@ namespace LisdexiaJuego.Tests
             Menu menu = new Menu();
             menu.Show();
 
-            Buscar<Button>(menu, "button1").PerformClick();
+            Buscar<Button>(menu, "btnInicio").PerformClick();
 
             Assert.NotNull(Visible<Inicio>());
             Assert.False(menu.Visible);
