@@ -9,7 +9,7 @@ namespace LisdexiaJuego
         private PictureBox ptbP;
         private PictureBox ptbQ;
         private PictureBox ptbD;
-        private Label labGalletas;
+        private Label labBurbujas;
         private System.Windows.Forms.Timer TiempoJuego;
         private System.Windows.Forms.Button btnSiguiente;
         private System.Windows.Forms.Button menu;
@@ -33,7 +33,7 @@ namespace LisdexiaJuego
             this.ptbP = new System.Windows.Forms.PictureBox();
             this.ptbQ = new System.Windows.Forms.PictureBox();
             this.ptbD = new System.Windows.Forms.PictureBox();
-            this.labGalletas = new System.Windows.Forms.Label();
+            this.labBurbujas = new System.Windows.Forms.Label();
             this.TiempoJuego = new System.Windows.Forms.Timer(this.components);
             this.btnSiguiente = new System.Windows.Forms.Button();
             this.menu = new System.Windows.Forms.Button();
@@ -99,18 +99,18 @@ namespace LisdexiaJuego
             this.ptbD.Tag = "Letras";
             this.ptbD.Click += new System.EventHandler(this.LetrasMal);
             // 
-            // labGalletas
+            // labBurbujas
             // 
-            this.labGalletas.AutoSize = true;
-            this.labGalletas.BackColor = System.Drawing.Color.BurlyWood;
-            this.labGalletas.Font = new System.Drawing.Font("OpenDyslexicAlta", 28.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labGalletas.ForeColor = System.Drawing.Color.Black;
-            this.labGalletas.Location = new System.Drawing.Point(22, 28);
-            this.labGalletas.Name = "labGalletas";
-            this.labGalletas.Size = new System.Drawing.Size(307, 82);
-            this.labGalletas.TabIndex = 4;
-            this.labGalletas.Text = "BURBUJAS:";
-            this.labGalletas.Click += new System.EventHandler(this.labGalletas_Click);
+            this.labBurbujas.AutoSize = true;
+            this.labBurbujas.BackColor = System.Drawing.Color.BurlyWood;
+            this.labBurbujas.Font = new System.Drawing.Font("OpenDyslexicAlta", 28.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labBurbujas.ForeColor = System.Drawing.Color.Black;
+            this.labBurbujas.Location = new System.Drawing.Point(22, 28);
+            this.labBurbujas.Name = "labBurbujas";
+            this.labBurbujas.Size = new System.Drawing.Size(307, 82);
+            this.labBurbujas.TabIndex = 4;
+            this.labBurbujas.Text = "BURBUJAS:";
+            this.labBurbujas.Click += new System.EventHandler(this.labBurbujas_Click);
             // 
             // TiempoJuego
             // 
@@ -159,7 +159,7 @@ namespace LisdexiaJuego
             this.ClientSize = new System.Drawing.Size(1924, 1055);
             this.Controls.Add(this.menu);
             this.Controls.Add(this.btnSiguiente);
-            this.Controls.Add(this.labGalletas);
+            this.Controls.Add(this.labBurbujas);
             this.Controls.Add(this.ptbD);
             this.Controls.Add(this.ptbQ);
             this.Controls.Add(this.ptbP);

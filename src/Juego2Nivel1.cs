@@ -31,7 +31,7 @@ namespace LisdexiaJuego
                 ptbQ.Image = LisdexiaJuego.Properties.Resources.Burbujas;
                 TiempoJuego.Stop();
                 // Appends to the current score text, so the final score stays visible.
-                labGalletas.Text = labGalletas.Text + "  Perdiste!, presiona enter para volver a intentar";
+                labBurbujas.Text = labBurbujas.Text + "  Perdiste!, presiona enter para volver a intentar";
                 perdiste = true;
             }
         }
@@ -40,7 +40,7 @@ namespace LisdexiaJuego
         {
             // A minimized window has no client area to place the letters in, so the game waits.
             if (WindowState == FormWindowState.Minimized) return;
-            labGalletas.Text = "BURBUJAS: " + puntos.ToString();
+            labBurbujas.Text = "BURBUJAS: " + puntos.ToString();
 
             foreach (Control x in Controls)
             {
@@ -52,7 +52,7 @@ namespace LisdexiaJuego
                     if ((string)x.Tag == "ptbC" && x.Top > this.ClientSize.Height && x.Top - velocidad <= this.ClientSize.Height)
                     {
                         TiempoJuego.Stop();
-                        labGalletas.Text = labGalletas.Text + "  Perdiste, se te escapó la letra correcta";
+                        labBurbujas.Text = labBurbujas.Text + "  Perdiste, se te escapó la letra correcta";
                         perdiste = true;
                     }
                     if (x.Top > ClientSize.Height)
@@ -101,7 +101,7 @@ namespace LisdexiaJuego
             {
                 TiempoJuego.Stop();
                 btnSiguiente.Visible = true;
-                labGalletas.Text = "¡Ganaste! Haz clic en el boton para ir al siguiente nivel.";
+                labBurbujas.Text = "¡Ganaste! Haz clic en el boton para ir al siguiente nivel.";
             }
             else
             {
@@ -171,7 +171,7 @@ namespace LisdexiaJuego
             velocidad = 15;
             puntos = 0;
             perdiste = false;
-            labGalletas.Text = "BURBUJAS: " + puntos.ToString();
+            labBurbujas.Text = "BURBUJAS: " + puntos.ToString();
             TiempoJuego.Start();
             btnSiguiente.Visible = false;
         }
@@ -187,7 +187,7 @@ namespace LisdexiaJuego
 
 
 
-        private void labGalletas_Click(object sender, EventArgs e)
+        private void labBurbujas_Click(object sender, EventArgs e)
         {
 
         }

@@ -8,15 +8,15 @@ using System.Windows.Forms;
 namespace LisdexiaJuego
 {
     /// <summary>
-    /// Level two: four letter pictures fall. Clicking ptN scores a bubble, clicking any other ends
+    /// Level two: four letter pictures fall. Clicking ptbN scores a bubble, clicking any other ends
     /// the round, and five bubbles win.
     /// </summary>
     public class Juego2Nivel2 : Form
     {
         private Button btnSiguiente;
-        private Label labTazas;
+        private Label labBurbujas;
         private PictureBox ptbV;
-        private PictureBox ptN;
+        private PictureBox ptbN;
         private PictureBox ptbU;
         private PictureBox ptbV1;
         private System.Windows.Forms.Timer TiempoJuego;
@@ -46,7 +46,7 @@ namespace LisdexiaJuego
         /// Shared handler for the three LETRASS pictures. The flag keeps a second wrong click from
         /// appending the loss text again.
         /// </summary>
-        private void LetrassMal(object sender, EventArgs e)
+        private void LetrasMal(object sender, EventArgs e)
         {
             if (!perdiste)
             {
@@ -55,7 +55,7 @@ namespace LisdexiaJuego
                 ptbV.Image = Properties.Resources.Burbujas;
                 ptbU.Image = Properties.Resources.Burbujas;
                 TiempoJuego.Stop();
-                labTazas.Text += "  Perdiste!, presiona enter para volver a intentar";
+                labBurbujas.Text += "  Perdiste!, presiona enter para volver a intentar";
                 perdiste = true;
             }
         }
@@ -64,11 +64,11 @@ namespace LisdexiaJuego
         {
             if (!perdiste)
             {
-                var cubo = (PictureBox)sender;
+                var letra = (PictureBox)sender;
                 // Drops the clicked letter below the bottom edge, so the next tick respawns it
                 // above the view.
-                cubo.Top = this.ClientSize.Height + rand.Next(1, 300);
-                cubo.Left = rand.Next(5, 750);
+                letra.Top = this.ClientSize.Height + rand.Next(1, 300);
+                letra.Left = rand.Next(5, 750);
                 puntos++;
             }
         }
@@ -123,7 +123,7 @@ namespace LisdexiaJuego
             velocidad = 8;
             puntos = 0;
             perdiste = false;
-            labTazas.Text = "BURBUJAS: " + puntos;
+            labBurbujas.Text = "BURBUJAS: " + puntos;
             TiempoJuego.Start();
             btnSiguiente.Visible = false;
         }
@@ -144,7 +144,7 @@ namespace LisdexiaJuego
         {
             // A minimized window has no client area to place the letters in, so the game waits.
             if (WindowState == FormWindowState.Minimized) return;
-            labTazas.Text = "BURBUJAS: " + puntos;
+            labBurbujas.Text = "BURBUJAS: " + puntos;
             foreach (Control ctrl in Controls)
             {
                 if (ctrl is PictureBox)
@@ -155,7 +155,7 @@ namespace LisdexiaJuego
                     if ((string)ctrl.Tag == "ptbN" && ctrl.Top > this.ClientSize.Height && ctrl.Top - velocidad <= this.ClientSize.Height)
                     {
                         TiempoJuego.Stop();
-                        labTazas.Text += "  Perdiste, se te escapó la letra correcta";
+                        labBurbujas.Text += "  Perdiste, se te escapó la letra correcta";
                         perdiste = true;
                     }
 
@@ -208,7 +208,7 @@ namespace LisdexiaJuego
             {
                 TiempoJuego.Stop();
                 btnSiguiente.Visible = true;
-                labTazas.Text = "¡Ganaste! Haz clic en el boton para ir al siguiente nivel.";
+                labBurbujas.Text = "¡Ganaste! Haz clic en el boton para ir al siguiente nivel.";
 
             }
             else
@@ -228,7 +228,7 @@ namespace LisdexiaJuego
             }
         }
 
-        private void labGalletas_Click(object sender, EventArgs e)
+        private void labBurbujas_Click(object sender, EventArgs e)
         {
 
         }
@@ -253,15 +253,15 @@ namespace LisdexiaJuego
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Juego2Nivel2));
             btnSiguiente = new Button();
-            labTazas = new Label();
+            labBurbujas = new Label();
             ptbV = new PictureBox();
-            ptN = new PictureBox();
+            ptbN = new PictureBox();
             ptbU = new PictureBox();
             ptbV1 = new PictureBox();
             TiempoJuego = new System.Windows.Forms.Timer(components);
             menu = new Button();
             ((System.ComponentModel.ISupportInitialize)ptbV).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)ptN).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)ptbN).BeginInit();
             ((System.ComponentModel.ISupportInitialize)ptbU).BeginInit();
             ((System.ComponentModel.ISupportInitialize)ptbV1).BeginInit();
             SuspendLayout();
@@ -282,18 +282,18 @@ namespace LisdexiaJuego
             btnSiguiente.Visible = false;
             btnSiguiente.Click += btnSiguiente_Click;
             // 
-            // labTazas
+            // labBurbujas
             // 
-            labTazas.AutoSize = true;
-            labTazas.BackColor = Color.BurlyWood;
-            labTazas.Font = new Font("OpenDyslexicAlta", 28.2F, FontStyle.Bold, GraphicsUnit.Point);
-            labTazas.ForeColor = SystemColors.ActiveCaptionText;
-            labTazas.Location = new Point(33, 34);
-            labTazas.Name = "labTazas";
-            labTazas.Size = new Size(307, 82);
-            labTazas.TabIndex = 21;
-            labTazas.Text = "BURBUJAS:";
-            labTazas.Click += labGalletas_Click;
+            labBurbujas.AutoSize = true;
+            labBurbujas.BackColor = Color.BurlyWood;
+            labBurbujas.Font = new Font("OpenDyslexicAlta", 28.2F, FontStyle.Bold, GraphicsUnit.Point);
+            labBurbujas.ForeColor = SystemColors.ActiveCaptionText;
+            labBurbujas.Location = new Point(33, 34);
+            labBurbujas.Name = "labBurbujas";
+            labBurbujas.Size = new Size(307, 82);
+            labBurbujas.TabIndex = 21;
+            labBurbujas.Text = "BURBUJAS:";
+            labBurbujas.Click += labBurbujas_Click;
             // 
             // ptbV
             // 
@@ -306,20 +306,20 @@ namespace LisdexiaJuego
             ptbV.TabIndex = 22;
             ptbV.TabStop = false;
             ptbV.Tag = "LETRASS";
-            ptbV.Click += LetrassMal;
+            ptbV.Click += LetrasMal;
             // 
-            // ptN
+            // ptbN
             // 
-            ptN.BackColor = Color.Transparent;
-            ptN.Image = Properties.Resources.ptbN;
-            ptN.Location = new Point(680, 318);
-            ptN.Name = "ptN";
-            ptN.Size = new Size(204, 190);
-            ptN.SizeMode = PictureBoxSizeMode.StretchImage;
-            ptN.TabIndex = 23;
-            ptN.TabStop = false;
-            ptN.Tag = "ptbN";
-            ptN.Click += ptbN_Click;
+            ptbN.BackColor = Color.Transparent;
+            ptbN.Image = Properties.Resources.ptbN;
+            ptbN.Location = new Point(680, 318);
+            ptbN.Name = "ptbN";
+            ptbN.Size = new Size(204, 190);
+            ptbN.SizeMode = PictureBoxSizeMode.StretchImage;
+            ptbN.TabIndex = 23;
+            ptbN.TabStop = false;
+            ptbN.Tag = "ptbN";
+            ptbN.Click += ptbN_Click;
             // 
             // ptbU
             // 
@@ -332,7 +332,7 @@ namespace LisdexiaJuego
             ptbU.TabIndex = 24;
             ptbU.TabStop = false;
             ptbU.Tag = "LETRASS";
-            ptbU.Click += LetrassMal;
+            ptbU.Click += LetrasMal;
             // 
             // ptbV1
             // 
@@ -345,7 +345,7 @@ namespace LisdexiaJuego
             ptbV1.TabIndex = 25;
             ptbV1.TabStop = false;
             ptbV1.Tag = "LETRASS";
-            ptbV1.Click += LetrassMal;
+            ptbV1.Click += LetrasMal;
             // 
             // TiempoJuego
             // 
@@ -379,16 +379,16 @@ namespace LisdexiaJuego
             Controls.Add(menu);
             Controls.Add(ptbV1);
             Controls.Add(ptbU);
-            Controls.Add(ptN);
+            Controls.Add(ptbN);
             Controls.Add(ptbV);
-            Controls.Add(labTazas);
+            Controls.Add(labBurbujas);
             Controls.Add(btnSiguiente);
             DoubleBuffered = true;
             Name = "Juego2Nivel2";
             Text = "Juego2Nivel2";
             KeyDown += Juego2Nivel2_KeyDown;
             ((System.ComponentModel.ISupportInitialize)ptbV).EndInit();
-            ((System.ComponentModel.ISupportInitialize)ptN).EndInit();
+            ((System.ComponentModel.ISupportInitialize)ptbN).EndInit();
             ((System.ComponentModel.ISupportInitialize)ptbU).EndInit();
             ((System.ComponentModel.ISupportInitialize)ptbV1).EndInit();
             ResumeLayout(false);

@@ -18,7 +18,7 @@ namespace LisdexiaJuego
         private PictureBox ptbC;
         private PictureBox btbE;
 
-        private Label labLlaves;
+        private Label labBurbujas;
         private Button btnSiguiente;
         
 
@@ -76,7 +76,7 @@ namespace LisdexiaJuego
                 ptbE.Image = LisdexiaJuego.Properties.Resources.Burbujas;
 
                 TiempoJuego.Stop();
-                labLlaves.Text += " " + " Perdiste!, presiona enter para volver a intentar";
+                labBurbujas.Text += " " + " Perdiste!, presiona enter para volver a intentar";
                 perdiste = true;
             }
         } // evento al hacer click a una letra incorrecta
@@ -103,7 +103,7 @@ namespace LisdexiaJuego
 
             // Rewritten every tick. The win and loss messages only stay because the timer is
             // stopped right after they are set.
-            labLlaves.Text = "BURBUJAS: " + puntos;
+            labBurbujas.Text = "BURBUJAS: " + puntos;
 
             foreach (Control c in this.Controls)
             {
@@ -118,7 +118,7 @@ namespace LisdexiaJuego
                         if (c.Top > this.ClientSize.Height && c.Top - this.velocidad <= this.ClientSize.Height)
                         {
                             TiempoJuego.Stop();
-                            labLlaves.Text = labLlaves.Text + " " + " Perdiste, se te escapó la letra correcta";
+                            labBurbujas.Text = labBurbujas.Text + " " + " Perdiste, se te escapó la letra correcta";
                             perdiste = true;
                         }
                     }
@@ -179,7 +179,7 @@ namespace LisdexiaJuego
                 TiempoJuego.Stop();
 
                 btnSiguiente.Visible = true;
-                labLlaves.Text = "¡Ganaste! Haz clic en el boton para ir al siguiente nivel.";
+                labBurbujas.Text = "¡Ganaste! Haz clic en el boton para ir al siguiente nivel.";
             } 
 
             else
@@ -245,7 +245,7 @@ namespace LisdexiaJuego
                 this.velocidad = 15;
                 this.puntos = 0;
                 this.perdiste = false;
-                this.labLlaves.Text = "BURBUJAS: " + this.puntos;
+                this.labBurbujas.Text = "BURBUJAS: " + this.puntos;
                 // Restarts a timer stopped by a win or loss. On first load it is already running,
                 // because the designer enables it.
                 TiempoJuego.Start();
@@ -282,7 +282,7 @@ namespace LisdexiaJuego
             ptbO = new PictureBox();
             ptbC = new PictureBox();
             btbE = new PictureBox();
-            labLlaves = new Label();
+            labBurbujas = new Label();
             btnSiguiente = new Button();
             TiempoJuego = new System.Windows.Forms.Timer(components);
             menu = new Button();
@@ -344,17 +344,17 @@ namespace LisdexiaJuego
             btbE.Tag = "LETRAS";
             btbE.Click += LetrasMal;
             // 
-            // labLlaves
+            // labBurbujas
             // 
-            labLlaves.AutoSize = true;
-            labLlaves.BackColor = Color.BurlyWood;
-            labLlaves.Font = new Font("MingLiU_HKSCS-ExtB", 36F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            labLlaves.ForeColor = SystemColors.ActiveCaptionText;
-            labLlaves.Location = new Point(35, 37);
-            labLlaves.Name = "labLlaves";
-            labLlaves.Size = new Size(304, 60);
-            labLlaves.TabIndex = 27;
-            labLlaves.Text = "BURBUJAS:";
+            labBurbujas.AutoSize = true;
+            labBurbujas.BackColor = Color.BurlyWood;
+            labBurbujas.Font = new Font("MingLiU_HKSCS-ExtB", 36F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            labBurbujas.ForeColor = SystemColors.ActiveCaptionText;
+            labBurbujas.Location = new Point(35, 37);
+            labBurbujas.Name = "labBurbujas";
+            labBurbujas.Size = new Size(304, 60);
+            labBurbujas.TabIndex = 27;
+            labBurbujas.Text = "BURBUJAS:";
             // 
             // btnSiguiente
             // 
@@ -405,7 +405,7 @@ namespace LisdexiaJuego
             Controls.Add(ptbO);
             Controls.Add(ptbC);
             Controls.Add(btbE);
-            Controls.Add(labLlaves);
+            Controls.Add(labBurbujas);
             Controls.Add(btnSiguiente);
             Name = "Juego2Nivel3";
             Text = "Juego2Nivel3";

@@ -31,7 +31,7 @@ namespace LisdexiaJuego.Tests
             Buscar<Button>(Visible<Juego2Instruccion1>(), "btnSiguientePreInstruccion").PerformClick();
 
             GanarNivel<Juego2Nivel1Instruccion, Juego2Nivel1>("ptbP");
-            GanarNivel<Juego2Nivel2Instruccion, Juego2Nivel2>("ptN");
+            GanarNivel<Juego2Nivel2Instruccion, Juego2Nivel2>("ptbN");
             GanarNivel<Juego2Nivel3Instruccion, Juego2Nivel3>("ptbC");
             Buscar<Button>(Visible<Juego2Completado2>(), "btnSiguiente123").PerformClick();
 
@@ -41,15 +41,15 @@ namespace LisdexiaJuego.Tests
         }
 
         [Theory]
-        [InlineData(typeof(Juego2Nivel1), "ptbP", "ptbB", "labGalletas")]
-        [InlineData(typeof(Juego2Nivel2), "ptN", "ptbU", "labTazas")]
-        [InlineData(typeof(Juego2Nivel3), "ptbC", "btbE", "labLlaves")]
-        public void Nivel_LetraIncorrectaOEscapadaPierdeYEnterReinicia(Type tipo, string correcta, string incorrecta, string marcador)
+        [InlineData(typeof(Juego2Nivel1), "ptbP", "ptbB")]
+        [InlineData(typeof(Juego2Nivel2), "ptbN", "ptbU")]
+        [InlineData(typeof(Juego2Nivel3), "ptbC", "btbE")]
+        public void Nivel_LetraIncorrectaOEscapadaPierdeYEnterReinicia(Type tipo, string correcta, string incorrecta)
         {
             Form nivel = (Form)Activator.CreateInstance(tipo);
             nivel.Show();
             PictureBox buena = Buscar<PictureBox>(nivel, correcta);
-            Label puntos = Buscar<Label>(nivel, marcador);
+            Label puntos = Buscar<Label>(nivel, "labBurbujas");
             Clic(buena);
             Esperar(() => puntos.Text == "BURBUJAS: 1");
 
