@@ -76,7 +76,7 @@ namespace LisdexiaJuego
                 ptbE.Image = LisdexiaJuego.Properties.Resources.Burbujas;
 
                 TiempoJuego.Stop();
-                labBurbujas.Text += " " + " Perdiste!, presiona enter para volver a intentar";
+                labBurbujas.Text += "  Perdiste!, presiona enter para volver a intentar";
                 perdiste = true;
             }
         } // evento al hacer click a una letra incorrecta
@@ -118,7 +118,7 @@ namespace LisdexiaJuego
                         if (c.Top > this.ClientSize.Height && c.Top - this.velocidad <= this.ClientSize.Height)
                         {
                             TiempoJuego.Stop();
-                            labBurbujas.Text = labBurbujas.Text + " " + " Perdiste, se te escapó la letra correcta";
+                            labBurbujas.Text = labBurbujas.Text + "  Perdiste, se te escapó la letra correcta";
                             perdiste = true;
                         }
                     }
