@@ -65,9 +65,9 @@ namespace LisdexiaJuego
         private void btnSiguiente13_Click(object sender, EventArgs e)
         {
             // Abrir la pantalla de juego completado
-            Juego1Completado nivel3 = new Juego1Completado();
-            nivel3.WindowState = FormWindowState.Maximized;
-            nivel3.Show();
+            Juego1Completado completado = new Juego1Completado();
+            completado.WindowState = FormWindowState.Maximized;
+            completado.Show();
             // The completion screen is shown before this level closes.
             this.Close();
 

@@ -12,9 +12,9 @@ namespace LisdexiaJuego
         /// </summary>
         private void btnSiguientePreInstruccion_Click(object sender, EventArgs e)
         {
-            Juego2Nivel1Instruccion Juego2Nivel1Instruccion = new Juego2Nivel1Instruccion();
-            Juego2Nivel1Instruccion.WindowState = FormWindowState.Maximized;
-            Juego2Nivel1Instruccion.Show();
+            Juego2Nivel1Instruccion instruccion = new Juego2Nivel1Instruccion();
+            instruccion.WindowState = FormWindowState.Maximized;
+            instruccion.Show();
             this.Hide();
         }
         /// <summary>

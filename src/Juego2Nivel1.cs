@@ -178,9 +178,9 @@ namespace LisdexiaJuego
         
         private void btnSiguiente_Click(object sender, EventArgs e)
         {
-            Juego2Nivel2Instruccion Juego2Nivel2Instruccion = new Juego2Nivel2Instruccion();
-            Juego2Nivel2Instruccion.WindowState = FormWindowState.Maximized;
-            Juego2Nivel2Instruccion.Show();
+            Juego2Nivel2Instruccion instruccion = new Juego2Nivel2Instruccion();
+            instruccion.WindowState = FormWindowState.Maximized;
+            instruccion.Show();
             this.Hide();
 
         }

@@ -20,9 +20,9 @@ namespace LisdexiaJuego
         /// </summary>
         private void btnSiguientePreInstruccion_Click(object sender, EventArgs e)
         {
-            Juego2Nivel2 instruccionJuego = new Juego2Nivel2();
-            instruccionJuego.WindowState = FormWindowState.Maximized;
-            instruccionJuego.Show();
+            Juego2Nivel2 nivel = new Juego2Nivel2();
+            nivel.WindowState = FormWindowState.Maximized;
+            nivel.Show();
             Hide();
         }
 

@@ -41,9 +41,9 @@ namespace LisdexiaJuego
 
         private void btnSiguientePreInstruccion_Click(object sender, EventArgs e)
         {
-            Juego3Nivel2 salir = new Juego3Nivel2();
-            salir.WindowState = FormWindowState.Maximized;
-            salir.Show();
+            Juego3Nivel2 nivel = new Juego3Nivel2();
+            nivel.WindowState = FormWindowState.Maximized;
+            nivel.Show();
             this.Close();
         } 
 
@@ -65,9 +65,9 @@ namespace LisdexiaJuego
 
         private void btnSiguientePreInstruccion_Click(object sender, EventArgs e)
         {
-            Juego3Nivel3 salir = new Juego3Nivel3();
-            salir.WindowState = FormWindowState.Maximized;
-            salir.Show();
+            Juego3Nivel3 nivel = new Juego3Nivel3();
+            nivel.WindowState = FormWindowState.Maximized;
+            nivel.Show();
             this.Close();
         }
 
