@@ -54,7 +54,7 @@ namespace LisdexiaJuego
         }
         #endregion
 
-        private void txtCorrecta_KeyPress_1(object sender, KeyPressEventArgs e)
+        private void txtCorrecta_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Al presionar esapacio suprime el espacio
             if (char.IsWhiteSpace(e.KeyChar))
@@ -120,7 +120,7 @@ namespace LisdexiaJuego
             this.txtCorrecta.TabIndex = 0;
             this.txtCorrecta.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtCorrecta.TextChanged += new System.EventHandler(this.txtCorrecta_TextChanged);
-            this.txtCorrecta.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCorrecta_KeyPress_1);
+            this.txtCorrecta.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCorrecta_KeyPress);
             // 
             // btnComprobar
             // 
