@@ -50,7 +50,7 @@ namespace LisdexiaJuego
             reiniciarJuego();
         }
 
-        private void ptbP_Click(object sender, EventArgs e)
+        private void ptbC_Click(object sender, EventArgs e)
         {
             // Clicks after a loss are ignored, so the score cannot grow once the round has ended.
             if (!perdiste)
@@ -329,7 +329,7 @@ namespace LisdexiaJuego
             ptbC.TabIndex = 29;
             ptbC.TabStop = false;
             ptbC.Tag = "ptbP";
-            ptbC.Click += ptbP_Click;
+            ptbC.Click += ptbC_Click;
             // 
             // btbE
             // 
