@@ -73,9 +73,9 @@ namespace LisdexiaJuego
 
         private void btnInicio_Click(object sender, EventArgs e)
         {
-            Inicio salir = new Inicio();
-            salir.WindowState = FormWindowState.Maximized;
-            salir.Show();
+            Inicio inicio = new Inicio();
+            inicio.WindowState = FormWindowState.Maximized;
+            inicio.Show();
             // Hides rather than closes, so this Menu instance stays alive behind the start screen.
             this.Hide();
         }
